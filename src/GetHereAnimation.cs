@@ -1,0 +1,42 @@
+using UnityEngine;
+
+public class GetHereAnimation : MonoBehaviour {
+    public  bool            loop;
+    
+    private SpriteRenderer  spRenderer;
+    public Sprite[]         sprites;
+    
+    private int             frames;
+    private float           deltaTime;
+    private float           frameSecond = 0.5f;
+    
+    void Start () {
+        spRenderer = GetComponent<SpriteRenderer>();
+    }
+
+    void Update () {
+        animations();
+    }
+    
+
+    void animations()
+    {
+        deltaTime += Time.deltaTime;
+      
+        // Catches up after a long frame: 1.2 seconds gives two advances and carries 0.2 forward.
+        while(deltaTime >= frameSecond)
+        {
+            deltaTime -= frameSecond;
+            frames ++;
+        
+            // Looping wraps to index 0; otherwise the last sprite holds.
+            if(loop)
+                frames %= sprites.Length;
+            else if(frames >= sprites.Length)
+                frames = sprites.Length -1;
+            spRenderer.sprite = sprites[frames];
+        }
+        
+    }//end animations
+   
+}
