@@ -7,7 +7,7 @@ public class GetHereAnimation : MonoBehaviour {
     public Sprite[]         sprites;
     
     private int             frames;
-    private float           deltaTime;
+    private float           elapsed;
     private float           frameSecond = 0.5f;
     
     void Start () {
@@ -21,12 +21,12 @@ public class GetHereAnimation : MonoBehaviour {
 
     void animations()
     {
-        deltaTime += Time.deltaTime;
+        elapsed += Time.deltaTime;
       
         // Catches up after a long frame: 1.2 seconds gives two advances and carries 0.2 forward.
-        while(deltaTime >= frameSecond)
+        while(elapsed >= frameSecond)
         {
-            deltaTime -= frameSecond;
+            elapsed -= frameSecond;
             frames ++;
         
             // Looping wraps to index 0; otherwise the last sprite holds.
