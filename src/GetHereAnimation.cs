@@ -6,7 +6,7 @@ public class GetHereAnimation : MonoBehaviour {
     private SpriteRenderer  spRenderer;
     public Sprite[]         sprites;
     
-    private int             frames;
+    private int             frame;
     private float           elapsed;
     private float           frameSecond = 0.5f;
     
@@ -27,14 +27,14 @@ public class GetHereAnimation : MonoBehaviour {
         while(elapsed >= frameSecond)
         {
             elapsed -= frameSecond;
-            frames ++;
+            frame ++;
         
             // Looping wraps to index 0; otherwise the last sprite holds.
             if(loop)
-                frames %= sprites.Length;
-            else if(frames >= sprites.Length)
-                frames = sprites.Length -1;
-            spRenderer.sprite = sprites[frames];
+                frame %= sprites.Length;
+            else if(frame >= sprites.Length)
+                frame = sprites.Length -1;
+            spRenderer.sprite = sprites[frame];
         }
         
     }//end animations
