@@ -15,11 +15,11 @@ public class GetHereAnimation : MonoBehaviour {
     }
 
     void Update () {
-        animations();
+        Animate();
     }
     
 
-    void animations()
+    void Animate()
     {
         elapsed += Time.deltaTime;
       
@@ -37,6 +37,6 @@ public class GetHereAnimation : MonoBehaviour {
             spRenderer.sprite = sprites[frame];
         }
         
-    }//end animations
+    }//end Animate
    
 }
